@@ -33,9 +33,7 @@ public class ResetProfileScript : MonoBehaviour {
 	
 	// Update is called once per frame
 	void Update () {
-        // GetKey stays true on every frame the key is held, so this reset repeats until R is
-        // released.
-        if (resetOnRKey && Input.GetKey(KeyCode.R)) {
+        if (resetOnRKey && Input.GetKeyDown(KeyCode.R)) {
             MadLevelProfile.Reset();
             MadLevel.ReloadCurrent();
 
